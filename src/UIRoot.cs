@@ -30,8 +30,6 @@ public class UIRoot : CG.Framework.MonoSingleton<UIRoot>
 
     {
         vrCamera.position = pos;
-        // Position is set in world space but rotation in local space, so the given angle is
-        // relative to the parent of ZFrame, not the world.
-        vrCamera.localEulerAngles= rot;
+        vrCamera.eulerAngles= rot;
     }
 }

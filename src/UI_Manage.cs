@@ -1,0 +1,6 @@
+namespace CG.Framework
+{
+    public class UI_Manage : MonoSingleton<UI_Manage>
+    {
+    }
+}
